@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine, which no registry serves: only the members the scripts call, plus
-// what whoever plays the engine's part needs to set and read the state. No scene, physics or messaging.
+// Stand-in for the Unity engine: only the members the scripts call, and the state that the engine's
+// part sets and reads.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -30,7 +30,6 @@ namespace UnityEngine
 
     public static class Input
     {
-        // The keys held down now; set by whoever plays the engine's part.
         public static readonly HashSet<KeyCode> heldKeys = new HashSet<KeyCode>();
 
         public static bool GetKey(KeyCode key)
